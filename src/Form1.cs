@@ -270,9 +270,13 @@ namespace pac_i8028UW_Power_On
             float value = 0;
             float pwr_value = 0;
 
-            // Empty or non-numeric text makes float.Parse throw before anything is written.
+            // Empty or non-numeric text is reported and nothing is written.
             // Parsing uses the current culture.
-            value = float.Parse(AO_txt.Text);
+            if (!float.TryParse(AO_txt.Text, out value))
+            {
+                MessageBox.Show("Output Value is not a number");
+                return;
+            }
 
             // The live output is written first. If the power-on text then fails to parse, this
             // write has already happened.
@@ -282,7 +286,11 @@ namespace pac_i8028UW_Power_On
             // nothing more is sent.
             if (mode == 1)
             {
-                pwr_value = float.Parse(Power_On_AO_txt.Text);
+                if (!float.TryParse(Power_On_AO_txt.Text, out pwr_value))
+                {
+                    MessageBox.Show("Power On Value is not a number");
+                    return;
+                }
                 pac_i8028UNet.pac8028U.WritePowerOn_AO(slot, ch, PWR_range, pwr_value);
             }
 

@@ -56,8 +56,14 @@ public class Form1Tests
             }
         };
         timer.Start();
-        action();
-        timer.Stop();
+        try
+        {
+            action();
+        }
+        finally
+        {
+            timer.Stop();
+        }
         return shown;
     }
 
@@ -135,8 +141,13 @@ public class Form1Tests
             Pick(form, "ModeIndex_cbo", 0);
             Pick(form, "Ch_cbo", 3);
             Pick(form, "Range_cbo", 1);
+            Assert.True(ClosesMessage(() => Get<Button>(form, "btnSet").PerformClick()));
+            Assert.DoesNotContain("WriteAO", output.ToString());
             Get<TextBox>(form, "AO_txt").Text = "2.5";
             Pick(form, "Power_On_Range_cbo", 4);
+            Get<TextBox>(form, "Power_On_AO_txt").Text = "abc";
+            Assert.True(ClosesMessage(() => Get<Button>(form, "btnSet").PerformClick()));
+            Assert.DoesNotContain("WritePowerOn_AO", output.ToString());
             Get<TextBox>(form, "Power_On_AO_txt").Text = "12";
             Get<Button>(form, "btnSet").PerformClick();
             Assert.EndsWith("slot 4: WriteAO ch 3 range 1 value 2.5" + Environment.NewLine
