@@ -94,28 +94,27 @@ namespace pac_i8028UW_Power_On
             ModeStr[0] = "Power On Value";
             ModeStr[1] = "Power On Retentive";
 
-            // Loop bounds must match the array sizes above (6, 9, 8, 6, 2).
-            for (int i = 0; i < 6; i++)
+            for (int i = 0; i < RangeStr.Length; i++)
             {
                 Range_cbo.Items.Add(RangeStr[i]);
             }
 
-            for (int i = 0; i < 9; i++)
+            for (int i = 0; i < SlotStr.Length; i++)
             {
                 SlotIndex_cbo.Items.Add(SlotStr[i]);
             }
 
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < ChStr.Length; i++)
             {
                 Ch_cbo.Items.Add(ChStr[i]);
             }
 
-            for (int i = 0; i < 6; i++)
+            for (int i = 0; i < RangeStr.Length; i++)
             {
                 Power_On_Range_cbo.Items.Add(RangeStr[i]);
             }
 
-            for (int i = 0; i < 2; i++)
+            for (int i = 0; i < ModeStr.Length; i++)
             {
                 ModeIndex_cbo.Items.Add(ModeStr[i]);
             }
