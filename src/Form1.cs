@@ -13,7 +13,7 @@ namespace pac_i8028UW_Power_On
         /// Slot index 0 to 7 once a module is found. It stays 8 when Auto Search finds none.
         /// </summary>
         private int slot;
-        private short FarmVer;
+        private short FirmVer;
         private short LibVer;
         private string LibDate = "";
         private int ch;
@@ -166,8 +166,8 @@ namespace pac_i8028UW_Power_On
                 }
             }
             // Reached only after Init returned 0 for this slot.
-            pac_i8028UNet.pac8028U.FirmwareVersion(slot, ref FarmVer);
-            FirmVer_txt.Text = FarmVer.ToString();
+            pac_i8028UNet.pac8028U.FirmwareVersion(slot, ref FirmVer);
+            FirmVer_txt.Text = FirmVer.ToString();
 
             Description_list.Items.Add("2. Select Power On mode");
 
