@@ -129,7 +129,6 @@ namespace pac_i8028UW_Power_On
         {
             int state;
             int i;
-            string t;
 
             slot = SlotIndex_cbo.SelectedIndex;
             // Index 8 is the "Auto Search" entry. It probes slots 0 to 7 and keeps the first one
@@ -142,8 +141,7 @@ namespace pac_i8028UW_Power_On
                     if (state == 0)
                     {
                         slot = i;
-                        t = String.Format("Find Module on slot {0}", slot);
-                        MessageBox.Show(t);
+                        MessageBox.Show(String.Format("Find Module on slot {0}", slot));
                         break;
                     }
                 }
